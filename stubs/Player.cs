@@ -8,16 +8,17 @@ static class Player {
 	static void Main(string[] args) {
 		if (args.Length > 1) { Screen.width = int.Parse(args[0]); Screen.height = int.Parse(args[1]); }
 		Load("Menu");
-		while ((Input.line = Console.ReadLine()) != null)
-			foreach (var m in new[] { "Update", "OnGUI" })
-				foreach (var b in scene.ToArray()) Send(b, m);
+		while ((Input.line = Console.ReadLine()) != null) Send("Update", "OnGUI");
 	}
 	public static void Load(string name) {
 		Console.WriteLine("Scene " + name);
 		scene = name == "Menu" ? new() { new menu { danda = new("danda", 215, 300) }, new AdmobInterstitial() }
 			: new() { new gplay { help_img = new("help_img", 1280, 800) } };
-		foreach (var m in new[] { "Awake", "Start" })
-			foreach (var b in scene) Send(b, m);
+		Send("Awake", "Start");
 	}
-	static void Send(MonoBehaviour b, string method) => b.GetType().GetMethod(method)?.Invoke(b, null);
+	// Each method on each behaviour in turn, on the scene as it stood when that method began.
+	static void Send(params string[] methods) {
+		foreach (var m in methods)
+			foreach (var b in scene.ToArray()) b.GetType().GetMethod(m)?.Invoke(b, null);
+	}
 }
