@@ -7,15 +7,15 @@ public class gplay : MonoBehaviour
     float native_height = 800;
 	public Texture help_img;
 	
-	bool sss;
+	bool showHelp;
 	
 	public void Start(){
-		sss = true;
+		showHelp = true;
 	}
 			public void Update () {
 			// The first left-button release hides the help picture for good.
-			if ((Input.GetMouseButtonUp(0))&&sss)
-				sss = false;
+			if ((Input.GetMouseButtonUp(0))&&showHelp)
+				showHelp = false;
 			}
 				
     public void OnGUI(){
@@ -24,7 +24,7 @@ public class gplay : MonoBehaviour
 		// For example, a 1920×1200 screen scales the layout by 1.5 both ways.
 		GUI.matrix = Matrix4x4.TRS (new Vector3 (0, 0, 0), Quaternion.identity,new Vector3(rx, ry, 1)); 
 
-		if (sss)
+		if (showHelp)
 			GUI.DrawTexture(new Rect (0, 0,1280,800), help_img);		
 	}
 
