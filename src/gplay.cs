@@ -25,7 +25,7 @@ public class gplay : MonoBehaviour
 		GUI.matrix = Matrix4x4.TRS (new Vector3 (0, 0, 0), Quaternion.identity,new Vector3(rx, ry, 1)); 
 
 		if (showHelp)
-			GUI.DrawTexture(new Rect (0, 0,1280,800), help_img);		
+			GUI.DrawTexture(new Rect (0, 0,native_width,native_height), help_img);		
 	}
 
 }

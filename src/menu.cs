@@ -30,7 +30,7 @@ public class menu : MonoBehaviour {
 		GUI.matrix = Matrix4x4.TRS (new Vector3 (0, 0, 0), Quaternion.identity,new Vector3(rx, ry, 1)); 
 		
 		// Setting y to 800 minus the texture height keeps it flush with the layout's bottom edge.
-		GUI.DrawTexture(new Rect (1065, 800-danda.height, danda.width, danda.height), danda);
+		GUI.DrawTexture(new Rect (1065, native_height-danda.height, danda.width, danda.height), danda);
 								
 		
 		GUI.Label(new Rect(0, 10, 1000, 70), "HIGHSCORE : "+highScore.ToString(), ls);
