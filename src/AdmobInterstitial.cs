@@ -6,7 +6,7 @@ public class AdmobInterstitial : MonoBehaviour {
     [System.NonSerialized]
     private static AndroidJavaObject jo;
     [System.NonSerialized]
-    private static int iTime = default(int);
+    private static int iTime;
     public bool bol_ = true;
     [System.NonSerialized]
     public static string InterUnit_Id = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
